@@ -14,6 +14,69 @@ namespace ValtaVio {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class MeasurementDataTableRow : global::System.Data.DataRow {
             
+            private MeasurementDataTableDataTable tableMeasurementDataTable;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal MeasurementDataTableRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableMeasurementDataTable = ((MeasurementDataTableDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ID_PERSONALINFO {
+                get {
+                    return ((int)(this[this.tableMeasurementDataTable.ID_PERSONALINFOColumn]));
+                }
+                set {
+                    this[this.tableMeasurementDataTable.ID_PERSONALINFOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MEASUREE {
+                get {
+                    try {
+                        return ((string)(this[this.tableMeasurementDataTable.MEASUREEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MEASUREE\' in table \'MeasurementDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMeasurementDataTable.MEASUREEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SUBJECT {
+                get {
+                    try {
+                        return ((string)(this[this.tableMeasurementDataTable.SUBJECTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SUBJECT\' in table \'MeasurementDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMeasurementDataTable.SUBJECTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ACTION {
+                get {
+                    try {
+                        return ((string)(this[this.tableMeasurementDataTable.ACTIONColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ACTION\' in table \'MeasurementDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMeasurementDataTable.ACTIONColumn] = value;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TRIAL {
                 get {

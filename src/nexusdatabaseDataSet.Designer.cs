@@ -3,10 +3,672 @@ namespace ValtaVio {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class nexusdatabaseDataSet : global::System.Data.DataSet {
+        
+        private MeasurementDataTableDataTable tableMeasurementDataTable;
+        
+        private PersonalInfoTableDataTable tablePersonalInfoTable;
+        
+        private global::System.Data.DataRelation relationFK_PersonalInfoTable_MeasurementDataTable;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public nexusdatabaseDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public MeasurementDataTableDataTable MeasurementDataTable {
+            get {
+                return this.tableMeasurementDataTable;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PersonalInfoTableDataTable PersonalInfoTable {
+            get {
+                return this.tablePersonalInfoTable;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "nexusdatabaseDataSet";
+            this.tableMeasurementDataTable = new MeasurementDataTableDataTable();
+            base.Tables.Add(this.tableMeasurementDataTable);
+            this.tablePersonalInfoTable = new PersonalInfoTableDataTable();
+            base.Tables.Add(this.tablePersonalInfoTable);
+            this.relationFK_PersonalInfoTable_MeasurementDataTable = new global::System.Data.DataRelation("FK_PersonalInfoTable_MeasurementDataTable", new global::System.Data.DataColumn[] {
+                        this.tablePersonalInfoTable.IDColumn}, new global::System.Data.DataColumn[] {
+                        this.tableMeasurementDataTable.ID_PERSONALINFOColumn}, false);
+            this.Relations.Add(this.relationFK_PersonalInfoTable_MeasurementDataTable);
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class MeasurementDataTableDataTable : global::System.Data.TypedTableBase<MeasurementDataTableRow> {
+            
+            private global::System.Data.DataColumn columnID_PERSONALINFO;
+            
+            private global::System.Data.DataColumn columnMEASUREE;
+            
+            private global::System.Data.DataColumn columnSUBJECT;
+            
+            private global::System.Data.DataColumn columnACTION;
+            
+            private global::System.Data.DataColumn columnTRIAL;
+            
+            private global::System.Data.DataColumn columnMEASURE_DATE;
+            
+            private global::System.Data.DataColumn columnMEASURE_TIME;
+            
+            private global::System.Data.DataColumn columnINCIDENT_DATE;
+            
+            private global::System.Data.DataColumn columnPATHOLOGY;
+            
+            private global::System.Data.DataColumn columnBODYMASS;
+            
+            private global::System.Data.DataColumn columnHEIGHT;
+            
+            private global::System.Data.DataColumn columnINTERASISDISTANCE;
+            
+            private global::System.Data.DataColumn columnLLEGLENGTH;
+            
+            private global::System.Data.DataColumn columnLASISTROCANTERDISTANCE;
+            
+            private global::System.Data.DataColumn columnLKNEEWIDTH;
+            
+            private global::System.Data.DataColumn columnLANKLEWIDTH;
+            
+            private global::System.Data.DataColumn columnLTIBIALTORSION;
+            
+            private global::System.Data.DataColumn columnLSOLEDELTA;
+            
+            private global::System.Data.DataColumn columnLTHIGHROTATION;
+            
+            private global::System.Data.DataColumn columnLSHANKROTATION;
+            
+            private global::System.Data.DataColumn columnLSTATICPLANTFLEX;
+            
+            private global::System.Data.DataColumn columnLSTATICROTOFF;
+            
+            private global::System.Data.DataColumn columnLANKLEABADD;
+            
+            private global::System.Data.DataColumn columnLSHOULDEROFFSET;
+            
+            private global::System.Data.DataColumn columnLELBOWWIDTH;
+            
+            private global::System.Data.DataColumn columnLWRISTWIDTH;
+            
+            private global::System.Data.DataColumn columnLHANDTHICKNESS;
+            
+            private global::System.Data.DataColumn columnRLEGLENGTH;
+            
+            private global::System.Data.DataColumn columnRASISTROCANTERDISTANCE;
+            
+            private global::System.Data.DataColumn columnRKNEEWIDTH;
+            
+            private global::System.Data.DataColumn columnRANKLEWIDTH;
+            
+            private global::System.Data.DataColumn columnRTIBIALTORSION;
+            
+            private global::System.Data.DataColumn columnRSOLEDELTA;
+            
+            private global::System.Data.DataColumn columnRTHIGHROTATION;
+            
+            private global::System.Data.DataColumn columnRSHANKROTATION;
+            
+            private global::System.Data.DataColumn columnRSTATICPLANTFLEX;
+            
+            private global::System.Data.DataColumn columnRSTATICROTOFF;
+            
+            private global::System.Data.DataColumn columnRANKLEABADD;
+            
+            private global::System.Data.DataColumn columnRSHOULDEROFFSET;
+            
+            private global::System.Data.DataColumn columnRELBOWWIDTH;
+            
+            private global::System.Data.DataColumn columnRWRISTWIDTH;
+            
+            private global::System.Data.DataColumn columnRHANDTHICKNESS;
+            
+            private global::System.Data.DataColumn columnMEANLEGLENGTH;
+            
+            private global::System.Data.DataColumn columnC;
+            
+            private global::System.Data.DataColumn columnTHETA;
+            
+            private global::System.Data.DataColumn columnBETA;
+            
+            private global::System.Data.DataColumn columnHJCY;
+            
+            private global::System.Data.DataColumn columnPELVISLENGTH;
+            
+            private global::System.Data.DataColumn columnLASIX;
+            
+            private global::System.Data.DataColumn columnLASIZ;
+            
+            private global::System.Data.DataColumn columnRASIX;
+            
+            private global::System.Data.DataColumn columnRASIZ;
+            
+            private global::System.Data.DataColumn columnASISX;
+            
+            private global::System.Data.DataColumn columnASISZ;
+            
+            private global::System.Data.DataColumn columnLKNEY;
+            
+            private global::System.Data.DataColumn columnLANKY;
+            
+            private global::System.Data.DataColumn columnRKNEY;
+            
+            private global::System.Data.DataColumn columnRANKY;
+            
+            private global::System.Data.DataColumn columnLELBY;
+            
+            private global::System.Data.DataColumn columnLWRY;
+            
+            private global::System.Data.DataColumn columnLFINY;
+            
+            private global::System.Data.DataColumn columnRELBY;
+            
+            private global::System.Data.DataColumn columnRWRY;
+            
+            private global::System.Data.DataColumn columnRFINY;
+            
+            private global::System.Data.DataColumn columnHEADOFFSET;
+            
+            private global::System.Data.DataColumn columnHEADY;
+            
+            private global::System.Data.DataColumn columnLBHDX;
+            
+            private global::System.Data.DataColumn columnBHDY;
+            
+            private global::System.Data.DataColumn columnRBHDX;
+            
+            private global::System.Data.DataColumn columnHEADOX;
+            
+            private global::System.Data.DataColumn columnHEADOY;
+            
+            private global::System.Data.DataColumn columnHEADOZ;
+            
+            private global::System.Data.DataColumn columnC7X;
+            
+            private global::System.Data.DataColumn columnC7Z;
+            
+            private global::System.Data.DataColumn columnT10X;
+            
+            private global::System.Data.DataColumn columnT10Y;
+            
+            private global::System.Data.DataColumn columnT10Z;
+            
+            private global::System.Data.DataColumn columnSTRNZ;
+            
+            private global::System.Data.DataColumn columnRBAKX;
+            
+            private global::System.Data.DataColumn columnRBAKY;
+            
+            private global::System.Data.DataColumn columnRBAKZ;
+            
+            private global::System.Data.DataColumn columnTHOROX;
+            
+            private global::System.Data.DataColumn columnTHOROY;
+            
+            private global::System.Data.DataColumn columnTHOROZ;
+            
+            private global::System.Data.DataColumn columnLCLAVICLELENGTH;
+            
+            private global::System.Data.DataColumn columnLHUMERUSLENGTH;
+            
+            private global::System.Data.DataColumn columnLRADIUSLENGTH;
+            
+            private global::System.Data.DataColumn columnLHANDLENGTH;
+            
+            private global::System.Data.DataColumn columnLWRX;
+            
+            private global::System.Data.DataColumn columnLUPAX;
+            
+            private global::System.Data.DataColumn columnLUPAY;
+            
+            private global::System.Data.DataColumn columnLUPAZ;
+            
+            private global::System.Data.DataColumn columnLFRMX;
+            
+            private global::System.Data.DataColumn columnLFRMY;
+            
+            private global::System.Data.DataColumn columnLFRMZ;
+            
+            private global::System.Data.DataColumn columnRCLAVICLELENGTH;
+            
+            private global::System.Data.DataColumn columnRHUMERUSLENGTH;
+            
+            private global::System.Data.DataColumn columnRRADIUSLENGTH;
+            
+            private global::System.Data.DataColumn columnRHANDLENGTH;
+            
+            private global::System.Data.DataColumn columnRWRX;
+            
+            private global::System.Data.DataColumn columnRUPAX;
+            
+            private global::System.Data.DataColumn columnRUPAY;
+            
+            private global::System.Data.DataColumn columnRUPAZ;
+            
+            private global::System.Data.DataColumn columnRFRMX;
+            
+            private global::System.Data.DataColumn columnRFRMY;
+            
+            private global::System.Data.DataColumn columnRFRMZ;
+            
+            private global::System.Data.DataColumn columnASISY;
+            
+            private global::System.Data.DataColumn columnLPSIX;
+            
+            private global::System.Data.DataColumn columnLPSIY;
+            
+            private global::System.Data.DataColumn columnRPSIX;
+            
+            private global::System.Data.DataColumn columnRPSIY;
+            
+            private global::System.Data.DataColumn columnLFEMURLENGTH;
+            
+            private global::System.Data.DataColumn columnLTIBIALENGTH;
+            
+            private global::System.Data.DataColumn columnLFOOTLENGTH;
+            
+            private global::System.Data.DataColumn columnLTHIY;
+            
+            private global::System.Data.DataColumn columnLTHIZ;
+            
+            private global::System.Data.DataColumn columnLTIBY;
+            
+            private global::System.Data.DataColumn columnLTIBZ;
+            
+            private global::System.Data.DataColumn columnLFOOY;
+            
+            private global::System.Data.DataColumn columnLFOOZ;
+            
+            private global::System.Data.DataColumn columnLHEEX;
+            
+            private global::System.Data.DataColumn columnLTOEX;
+            
+            private global::System.Data.DataColumn columnRFEMURLENGTH;
+            
+            private global::System.Data.DataColumn columnRTIBIALENGTH;
+            
+            private global::System.Data.DataColumn columnRFOOTLENGTH;
+            
+            private global::System.Data.DataColumn columnRTHIY;
+            
+            private global::System.Data.DataColumn columnRTHIZ;
+            
+            private global::System.Data.DataColumn columnRTIBY;
+            
+            private global::System.Data.DataColumn columnRTIBZ;
+            
+            private global::System.Data.DataColumn columnRFOOY;
+            
+            private global::System.Data.DataColumn columnRFOOZ;
+            
+            private global::System.Data.DataColumn columnRHEEX;
+            
+            private global::System.Data.DataColumn columnRTOEX;
+            
+            private global::System.Data.DataColumn columnNUM;
+            
+            private global::System.Data.DataColumn columnSIDE;
+            
+            private global::System.Data.DataColumn columnPATH;
+            
+            private MeasurementDataTableRowChangeEventHandler a;
+            
+            private MeasurementDataTableRowChangeEventHandler b;
+            
+            private MeasurementDataTableRowChangeEventHandler c;
+            
+            private MeasurementDataTableRowChangeEventHandler d;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MeasurementDataTableDataTable() {
+                this.TableName = "MeasurementDataTable";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ID_PERSONALINFOColumn {
+                get {
+                    return this.columnID_PERSONALINFO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MEASUREEColumn {
+                get {
+                    return this.columnMEASUREE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SUBJECTColumn {
+                get {
+                    return this.columnSUBJECT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ACTIONColumn {
+                get {
+                    return this.columnACTION;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TRIALColumn {
+                get {
+                    return this.columnTRIAL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MEASURE_DATEColumn {
+                get {
+                    return this.columnMEASURE_DATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MEASURE_TIMEColumn {
+                get {
+                    return this.columnMEASURE_TIME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INCIDENT_DATEColumn {
+                get {
+                    return this.columnINCIDENT_DATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PATHOLOGYColumn {
+                get {
+                    return this.columnPATHOLOGY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BODYMASSColumn {
+                get {
+                    return this.columnBODYMASS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HEIGHTColumn {
+                get {
+                    return this.columnHEIGHT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INTERASISDISTANCEColumn {
+                get {
+                    return this.columnINTERASISDISTANCE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LLEGLENGTHColumn {
+                get {
+                    return this.columnLLEGLENGTH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LASISTROCANTERDISTANCEColumn {
+                get {
+                    return this.columnLASISTROCANTERDISTANCE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LKNEEWIDTHColumn {
+                get {
+                    return this.columnLKNEEWIDTH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LANKLEWIDTHColumn {
+                get {
+                    return this.columnLANKLEWIDTH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LTIBIALTORSIONColumn {
+                get {
+                    return this.columnLTIBIALTORSION;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LSOLEDELTAColumn {
+                get {
+                    return this.columnLSOLEDELTA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LTHIGHROTATIONColumn {
+                get {
+                    return this.columnLTHIGHROTATION;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LSHANKROTATIONColumn {
+                get {
+                    return this.columnLSHANKROTATION;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LSTATICPLANTFLEXColumn {
+                get {
+                    return this.columnLSTATICPLANTFLEX;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LSTATICROTOFFColumn {
+                get {
+                    return this.columnLSTATICROTOFF;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LANKLEABADDColumn {
+                get {
+                    return this.columnLANKLEABADD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LSHOULDEROFFSETColumn {
+                get {
+                    return this.columnLSHOULDEROFFSET;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LELBOWWIDTHColumn {
+                get {
+                    return this.columnLELBOWWIDTH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LWRISTWIDTHColumn {
+                get {
+                    return this.columnLWRISTWIDTH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LHANDTHICKNESSColumn {
+                get {
+                    return this.columnLHANDTHICKNESS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RLEGLENGTHColumn {
+                get {
+                    return this.columnRLEGLENGTH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RASISTROCANTERDISTANCEColumn {
+                get {
+                    return this.columnRASISTROCANTERDISTANCE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RKNEEWIDTHColumn {
+                get {
+                    return this.columnRKNEEWIDTH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RANKLEWIDTHColumn {
+                get {
+                    return this.columnRANKLEWIDTH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RTIBIALTORSIONColumn {
+                get {
+                    return this.columnRTIBIALTORSION;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RSOLEDELTAColumn {
+                get {
+                    return this.columnRSOLEDELTA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RTHIGHROTATIONColumn {
+                get {
+                    return this.columnRTHIGHROTATION;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RSHANKROTATIONColumn {
+                get {
+                    return this.columnRSHANKROTATION;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RSTATICPLANTFLEXColumn {
+                get {
+                    return this.columnRSTATICPLANTFLEX;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RSTATICROTOFFColumn {
+                get {
+                    return this.columnRSTATICROTOFF;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RANKLEABADDColumn {
+                get {
+                    return this.columnRANKLEABADD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RSHOULDEROFFSETColumn {
+                get {
+                    return this.columnRSHOULDEROFFSET;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RELBOWWIDTHColumn {
+                get {
+                    return this.columnRELBOWWIDTH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RWRISTWIDTHColumn {
+                get {
+                    return this.columnRWRISTWIDTH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RHANDTHICKNESSColumn {
+                get {
+                    return this.columnRHANDTHICKNESS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MEANLEGLENGTHColumn {
+                get {
+                    return this.columnMEANLEGLENGTH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CColumn {
+                get {
+                    return this.columnC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn THETAColumn {
+                get {
+                    return this.columnTHETA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BETAColumn {
+                get {
+                    return this.columnBETA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HJCYColumn {
+                get {
+                    return this.columnHJCY;
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PELVISLENGTHColumn {
@@ -853,6 +1515,230 @@ namespace ValtaVio {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new MeasurementDataTableDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new MeasurementDataTableRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(MeasurementDataTableRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.b != null)) {
+                    this.b(this, new MeasurementDataTableRowChangeEvent(((MeasurementDataTableRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.a != null)) {
+                    this.a(this, new MeasurementDataTableRowChangeEvent(((MeasurementDataTableRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.d != null)) {
+                    this.d(this, new MeasurementDataTableRowChangeEvent(((MeasurementDataTableRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.c != null)) {
+                    this.c(this, new MeasurementDataTableRowChangeEvent(((MeasurementDataTableRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class PersonalInfoTableDataTable : global::System.Data.TypedTableBase<PersonalInfoTableRow> {
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnORDER_ID;
+            
+            private global::System.Data.DataColumn columnSURNAME;
+            
+            private global::System.Data.DataColumn columnNAME;
+            
+            private global::System.Data.DataColumn columnFATHER_S_NAME;
+            
+            private global::System.Data.DataColumn columnSUBJECT;
+            
+            private global::System.Data.DataColumn columnAGE;
+            
+            private global::System.Data.DataColumn columnGENDER;
+            
+            private global::System.Data.DataColumn columnADDRESS;
+            
+            private global::System.Data.DataColumn columnCITY;
+            
+            private global::System.Data.DataColumn columnAREA_CODE;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PersonalInfoTableDataTable() {
+                this.TableName = "PersonalInfoTable";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ORDER_IDColumn {
+                get {
+                    return this.columnORDER_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SURNAMEColumn {
+                get {
+                    return this.columnSURNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NAMEColumn {
+                get {
+                    return this.columnNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FATHER_S_NAMEColumn {
+                get {
+                    return this.columnFATHER_S_NAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SUBJECTColumn {
+                get {
+                    return this.columnSUBJECT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AGEColumn {
+                get {
+                    return this.columnAGE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GENDERColumn {
+                get {
+                    return this.columnGENDER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ADDRESSColumn {
+                get {
+                    return this.columnADDRESS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CITYColumn {
+                get {
+                    return this.columnCITY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AREA_CODEColumn {
+                get {
+                    return this.columnAREA_CODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PersonalInfoTableRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PersonalInfoTableRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnORDER_ID = new global::System.Data.DataColumn("ORDER_ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnORDER_ID);
+                this.columnSURNAME = new global::System.Data.DataColumn("SURNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSURNAME);
+                this.columnNAME = new global::System.Data.DataColumn("NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNAME);
+                this.columnFATHER_S_NAME = new global::System.Data.DataColumn("FATHER_S_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFATHER_S_NAME);
+                this.columnSUBJECT = new global::System.Data.DataColumn("SUBJECT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSUBJECT);
+                this.columnAGE = new global::System.Data.DataColumn("AGE", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAGE);
+                this.columnGENDER = new global::System.Data.DataColumn("GENDER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGENDER);
+                this.columnADDRESS = new global::System.Data.DataColumn("ADDRESS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnADDRESS);
+                this.columnCITY = new global::System.Data.DataColumn("CITY", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCITY);
+                this.columnAREA_CODE = new global::System.Data.DataColumn("AREA_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAREA_CODE);
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void MeasurementDataTableRowChangeEventHandler(object sender, MeasurementDataTableRowChangeEvent e);
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class MeasurementDataTableRowChangeEvent : global::System.EventArgs {
+            
+            private MeasurementDataTableRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MeasurementDataTableRowChangeEvent(MeasurementDataTableRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MeasurementDataTableRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }
