@@ -48,6 +48,22 @@ namespace ValtaVio {
             this.Relations.Add(this.relationFK_PersonalInfoTable_MeasurementDataTable);
         }
         
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            nexusdatabaseDataSet cln = ((nexusdatabaseDataSet)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.tableMeasurementDataTable = ((MeasurementDataTableDataTable)(base.Tables["MeasurementDataTable"]));
+            this.tableMeasurementDataTable.InitVars();
+            this.tablePersonalInfoTable = ((PersonalInfoTableDataTable)(base.Tables["PersonalInfoTable"]));
+            this.tablePersonalInfoTable.InitVars();
+            this.relationFK_PersonalInfoTable_MeasurementDataTable = this.Relations["FK_PersonalInfoTable_MeasurementDataTable"];
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -1670,6 +1686,28 @@ namespace ValtaVio {
                 get {
                     return this.columnAREA_CODE;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PersonalInfoTableDataTable cln = ((PersonalInfoTableDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnORDER_ID = base.Columns["ORDER_ID"];
+                this.columnSURNAME = base.Columns["SURNAME"];
+                this.columnNAME = base.Columns["NAME"];
+                this.columnFATHER_S_NAME = base.Columns["FATHER_S_NAME"];
+                this.columnSUBJECT = base.Columns["SUBJECT"];
+                this.columnAGE = base.Columns["AGE"];
+                this.columnGENDER = base.Columns["GENDER"];
+                this.columnADDRESS = base.Columns["ADDRESS"];
+                this.columnCITY = base.Columns["CITY"];
+                this.columnAREA_CODE = base.Columns["AREA_CODE"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -97,6 +97,23 @@ namespace BackEnd.Tests
             clone.AddMeasurementDataTableRow(row);
             Assert.Equal(80.0, clone[0].BODYMASS);
             Assert.Equal(9, clone[0].ID_PERSONALINFO);
+
+            nexusdatabaseDataSet.PersonalInfoTableDataTable people = (nexusdatabaseDataSet.PersonalInfoTableDataTable)dataSet.PersonalInfoTable.Copy();
+            Assert.Equal("Doe", ((nexusdatabaseDataSet.PersonalInfoTableRow)people.Rows[0]).SURNAME);
+        }
+
+        [Fact]
+        public void ChangesOfTheDataSetComeInTypedTablesWhoseRowsRead()
+        {
+            nexusdatabaseDataSet dataSet = new nexusdatabaseDataSet();
+            Rows.AddMeasurement(dataSet.MeasurementDataTable, AddPerson(dataSet, 7), "BODYMASS", 61.5);
+
+            nexusdatabaseDataSet changes = (nexusdatabaseDataSet)dataSet.GetChanges();
+
+            Assert.Same(changes.Tables["MeasurementDataTable"], changes.MeasurementDataTable);
+            Assert.Same(changes.Tables["PersonalInfoTable"], changes.PersonalInfoTable);
+            Assert.Equal(61.5, changes.MeasurementDataTable[0].BODYMASS);
+            Assert.Equal("Doe", changes.MeasurementDataTable[0].PersonalInfoTableRow.SURNAME);
         }
     }
 }
