@@ -61,7 +61,6 @@ namespace ValtaVio {
             this.tableMeasurementDataTable.InitVars();
             this.tablePersonalInfoTable = ((PersonalInfoTableDataTable)(base.Tables["PersonalInfoTable"]));
             this.tablePersonalInfoTable.InitVars();
-            this.relationFK_PersonalInfoTable_MeasurementDataTable = this.Relations["FK_PersonalInfoTable_MeasurementDataTable"];
         }
         
         /// <summary>
