@@ -340,13 +340,13 @@ namespace ValtaVio {
             
             private global::System.Data.DataColumn columnPATH;
             
-            private MeasurementDataTableRowChangeEventHandler a;
+            private MeasurementDataTableRowChangeEventHandler MeasurementDataTableRowChangingEvent;
             
-            private MeasurementDataTableRowChangeEventHandler b;
+            private MeasurementDataTableRowChangeEventHandler MeasurementDataTableRowChangedEvent;
             
-            private MeasurementDataTableRowChangeEventHandler c;
+            private MeasurementDataTableRowChangeEventHandler MeasurementDataTableRowDeletingEvent;
             
-            private MeasurementDataTableRowChangeEventHandler d;
+            private MeasurementDataTableRowChangeEventHandler MeasurementDataTableRowDeletedEvent;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MeasurementDataTableDataTable() {
@@ -1326,44 +1326,44 @@ namespace ValtaVio {
             public event MeasurementDataTableRowChangeEventHandler MeasurementDataTableRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.a += value;
+                    this.MeasurementDataTableRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.a -= value;
+                    this.MeasurementDataTableRowChangingEvent -= value;
                 }
             }
             
             public event MeasurementDataTableRowChangeEventHandler MeasurementDataTableRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.b += value;
+                    this.MeasurementDataTableRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.b -= value;
+                    this.MeasurementDataTableRowChangedEvent -= value;
                 }
             }
             
             public event MeasurementDataTableRowChangeEventHandler MeasurementDataTableRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.c += value;
+                    this.MeasurementDataTableRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.c -= value;
+                    this.MeasurementDataTableRowDeletingEvent -= value;
                 }
             }
             
             public event MeasurementDataTableRowChangeEventHandler MeasurementDataTableRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.d += value;
+                    this.MeasurementDataTableRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.d -= value;
+                    this.MeasurementDataTableRowDeletedEvent -= value;
                 }
             }
             
@@ -1545,32 +1545,32 @@ namespace ValtaVio {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.b != null)) {
-                    this.b(this, new MeasurementDataTableRowChangeEvent(((MeasurementDataTableRow)(e.Row)), e.Action));
+                if ((this.MeasurementDataTableRowChangedEvent != null)) {
+                    this.MeasurementDataTableRowChangedEvent(this, new MeasurementDataTableRowChangeEvent(((MeasurementDataTableRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.a != null)) {
-                    this.a(this, new MeasurementDataTableRowChangeEvent(((MeasurementDataTableRow)(e.Row)), e.Action));
+                if ((this.MeasurementDataTableRowChangingEvent != null)) {
+                    this.MeasurementDataTableRowChangingEvent(this, new MeasurementDataTableRowChangeEvent(((MeasurementDataTableRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.d != null)) {
-                    this.d(this, new MeasurementDataTableRowChangeEvent(((MeasurementDataTableRow)(e.Row)), e.Action));
+                if ((this.MeasurementDataTableRowDeletedEvent != null)) {
+                    this.MeasurementDataTableRowDeletedEvent(this, new MeasurementDataTableRowChangeEvent(((MeasurementDataTableRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.c != null)) {
-                    this.c(this, new MeasurementDataTableRowChangeEvent(((MeasurementDataTableRow)(e.Row)), e.Action));
+                if ((this.MeasurementDataTableRowDeletingEvent != null)) {
+                    this.MeasurementDataTableRowDeletingEvent(this, new MeasurementDataTableRowChangeEvent(((MeasurementDataTableRow)(e.Row)), e.Action));
                 }
             }
         }
