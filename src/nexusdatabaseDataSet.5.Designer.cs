@@ -1,5 +1,4 @@
 namespace ValtaVio {
-    using System;
     
     
     /// <summary>
