@@ -1,11 +1,8 @@
 namespace ValtaVio.nexusdatabaseDataSetTableAdapters
 {
-	using ValtaVio.nexusdatabaseDataSetTableAdapters;
-	using System.CodeDom.Compiler;
 	using System.ComponentModel;
 	using System.ComponentModel.Design;
 	using System.Data;
-	using System.Data.Common;
 	using System.Data.SqlClient;
 	using System.Diagnostics;
 	public partial class MeasurementDataTableTableAdapter : Component
@@ -656,8 +653,7 @@ namespace ValtaVio.nexusdatabaseDataSetTableAdapters
 			this.Adapter.SelectCommand = this.CommandCollection[0];
 			if (this.ClearBeforeFill)
 				dataTable.Clear();
-			int num = this.Adapter.Fill((DataTable)dataTable);
-			return num;
+			return this.Adapter.Fill(dataTable);
 		}
 
 		[DataObjectMethod(DataObjectMethodType.Select, true)]
@@ -667,7 +663,7 @@ namespace ValtaVio.nexusdatabaseDataSetTableAdapters
 		{
 			this.Adapter.SelectCommand = this.CommandCollection[0];
 			nexusdatabaseDataSet.MeasurementDataTableDataTable dataTable = new nexusdatabaseDataSet.MeasurementDataTableDataTable();
-			this.Adapter.Fill((DataTable)dataTable);
+			this.Adapter.Fill(dataTable);
 			return dataTable;
 		}
 
@@ -675,24 +671,21 @@ namespace ValtaVio.nexusdatabaseDataSetTableAdapters
 		[HelpKeyword("vs.data.TableAdapter")]
 		public virtual int Update(nexusdatabaseDataSet.MeasurementDataTableDataTable dataTable)
 		{
-			return this.Adapter.Update((DataTable)dataTable);
+			return this.Adapter.Update(dataTable);
 		}
 
 		[DebuggerNonUserCode]
 		[HelpKeyword("vs.data.TableAdapter")]
 		public virtual int Update(nexusdatabaseDataSet dataSet)
 		{
-			return this.Adapter.Update((DataSet)dataSet, "MeasurementDataTable");
+			return this.Adapter.Update(dataSet, "MeasurementDataTable");
 		}
 
 		[HelpKeyword("vs.data.TableAdapter")]
 		[DebuggerNonUserCode]
 		public virtual int Update(DataRow dataRow)
 		{
-			SqlDataAdapter adapter = this.Adapter;
-			DataRow[] dataRows = new DataRow[1];
-			dataRows[0] = dataRow;
-			return adapter.Update(dataRows: dataRows);
+			return this.Adapter.Update(new DataRow[] { dataRow });
 		}
 
 		[HelpKeyword("vs.data.TableAdapter")]
