@@ -767,9 +767,7 @@ namespace ValtaVio {
             public int ORDER_ID {
                 get {
                     // Like ID, this cast is unguarded, so a DBNull ORDER_ID throws
-                    // InvalidCastException directly. The unboxing cast also requires the stored
-                    // object to be exactly an int, so a value stored as another numeric type fails
-                    // here too.
+                    // InvalidCastException directly.
                     return ((int)(this[this.tablePersonalInfoTable.ORDER_IDColumn]));
                 }
                 set {
@@ -794,8 +792,7 @@ namespace ValtaVio {
                     }
                 }
                 set {
-                    // Assigning a C# null here does not mark the column as missing in the way that
-                    // DBNull does; missing values in this row are represented by DBNull.
+                    // Assigning a C# null here stores DBNull, so the column then reads as missing.
                     this[this.tablePersonalInfoTable.SURNAMEColumn] = value;
                 }
             }
@@ -858,8 +855,6 @@ namespace ValtaVio {
                     try {
                         // The value is unboxed straight to int, so a DBNull AGE raises
                         // InvalidCastException, which is rethrown below as StrongTypingException.
-                        // A stored value of a different boxed numeric type takes the same path,
-                        // and its message still says DBNull.
                         return ((int)(this[this.tablePersonalInfoTable.AGEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
@@ -885,7 +880,7 @@ namespace ValtaVio {
                         return ((string)(this[this.tablePersonalInfoTable.GENDERColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        // Reached when the stored GENDER is DBNull or otherwise not a string.
+                        // Reached when the stored GENDER is DBNull.
                         throw new global::System.Data.StrongTypingException("The value for column \'GENDER\' in table \'PersonalInfoTable\' is DBNull.", e);
                     }
                 }
